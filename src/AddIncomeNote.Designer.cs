@@ -132,6 +132,7 @@ namespace BudjetTracker
             this.ChooseSpendingButton.TabIndex = 12;
             this.ChooseSpendingButton.Text = "Витрата";
             this.ChooseSpendingButton.UseVisualStyleBackColor = true;
+            this.ChooseSpendingButton.Click += new System.EventHandler(this.ChooseSpendingButton_Click);
             // 
             // AddIncomeButton
             // 

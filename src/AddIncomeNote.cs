@@ -85,11 +85,13 @@ namespace BudjetTracker
                 {
                     // Records are prepended, so the last one in the string is the oldest. Walking
                     // back from Length - 2 skips the final '\n' and deletes that record's
-                    // characters until the '\n' ending the record before it.
+                    // characters until the '\n' ending the record before it, then drops the
+                    // oldest record's own final '\n'.
                     for (int i = recordString.Length - 2; i > 0; --i)
                     {
                         if (recordString[i] == '\n')
                         {
+                            recordString = recordString.Remove(i + 1, 1);
                             break;
                         }
                         recordString = recordString.Remove(i, 1);
@@ -114,6 +116,12 @@ namespace BudjetTracker
             {
                 SumInputErrorMessage.Text = "Введіть додатнє цілочисельне значення";
             }
+        }
+
+        // Back to the spending window without saving, so IsClosed stays false.
+        private void ChooseSpendingButton_Click(object sender, EventArgs e)
+        {
+            Close();
         }
 
         private void AddIncomeNoteInsruction_Click(object sender, EventArgs e)

@@ -65,11 +65,13 @@ namespace BudjetTracker
                 if (Account.NotesCount >= 20)
                 {
                     // Starts at Length - 2 to step past the trailing newline. It deletes backwards
-                    // until the newline that ends the previous entry.
+                    // until the newline that ends the previous entry, then drops the oldest
+                    // entry's own trailing newline.
                     for (int i = lastNotes.Length - 2; i > 0; --i)
                     {
                         if (lastNotes[i] == '\n')
                         {
+                            lastNotes = lastNotes.Remove(i + 1, 1);
                             break;
                         }
 
@@ -205,13 +207,15 @@ namespace BudjetTracker
         }
 
         /// <summary>
-        /// ShowDialog blocks this handler until the income window closes.
+        /// ShowDialog blocks this handler until the income window closes. After a saved income
+        /// note this window closes too; after "Витрата" it shows itself again.
         /// </summary>
         private void ChooseIncomeButton_Click(object sender, EventArgs e)
         {
             this.Hide();
             AddIncomeNote addIncomeNote = new AddIncomeNote();
             addIncomeNote.ShowDialog();
+            if (addIncomeNote.IsClosed) { this.Close(); } else { this.Show(); }
         }
 
         private void AddNoteInstruction_Click(object sender, EventArgs e)

@@ -27,9 +27,9 @@ namespace BudjetTracker
         {
             AddCredit adding = new AddCredit();
             
-            // ShowDialog blocks until AddCredit closes, so the reads below see whatever the dialog
-            // left in TemporaryDataSaver.
-            adding.ShowDialog();
+            // ShowDialog blocks until AddCredit closes. A loan is added only when it was
+            // confirmed, so the reads below see what the dialog left in TemporaryDataSaver.
+            if (adding.ShowDialog() != DialogResult.OK) { return; }
 
             // The values are copied into locals once so that the label text and the new Credit
             // object are built from the same reading.
@@ -803,16 +803,16 @@ namespace BudjetTracker
                     // The loaded text shows the remaining sum, like the text the click handlers
                     // write after a loan is opened, not the monthly payment shown right after
                     // adding.
-                    Credit1.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилиось: {3}грн", TemporaryDataSaver.FirstCreditObject.Name,
+                    Credit1.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилось: {3}грн", TemporaryDataSaver.FirstCreditObject.Name,
                                                             TemporaryDataSaver.FirstCreditObject.Percent, TemporaryDataSaver.FirstCreditObject.Sum, TemporaryDataSaver.FirstCreditObject.SumLeft);
                     break;
                 case 2:
                     Credit1.BorderStyle = BorderStyle.FixedSingle;
                     Credit2.BorderStyle = BorderStyle.FixedSingle;
 
-                    Credit1.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилиось: {3}грн", TemporaryDataSaver.FirstCreditObject.Name,
+                    Credit1.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилось: {3}грн", TemporaryDataSaver.FirstCreditObject.Name,
                                                             TemporaryDataSaver.FirstCreditObject.Percent, TemporaryDataSaver.FirstCreditObject.Sum, TemporaryDataSaver.FirstCreditObject.SumLeft);
-                    Credit2.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилиось: {3}грн", TemporaryDataSaver.SecondCreditObject.Name,
+                    Credit2.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилось: {3}грн", TemporaryDataSaver.SecondCreditObject.Name,
                                                             TemporaryDataSaver.SecondCreditObject.Percent, TemporaryDataSaver.SecondCreditObject.Sum, TemporaryDataSaver.SecondCreditObject.SumLeft);
                     break;
                 case 3:
@@ -820,11 +820,11 @@ namespace BudjetTracker
                     Credit2.BorderStyle = BorderStyle.FixedSingle;
                     Credit3.BorderStyle = BorderStyle.FixedSingle;
 
-                    Credit1.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилиось: {3}грн", TemporaryDataSaver.FirstCreditObject.Name,
+                    Credit1.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилось: {3}грн", TemporaryDataSaver.FirstCreditObject.Name,
                                                             TemporaryDataSaver.FirstCreditObject.Percent, TemporaryDataSaver.FirstCreditObject.Sum, TemporaryDataSaver.FirstCreditObject.SumLeft);
-                    Credit2.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилиось: {3}грн", TemporaryDataSaver.SecondCreditObject.Name,
+                    Credit2.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилось: {3}грн", TemporaryDataSaver.SecondCreditObject.Name,
                                                             TemporaryDataSaver.SecondCreditObject.Percent, TemporaryDataSaver.SecondCreditObject.Sum, TemporaryDataSaver.SecondCreditObject.SumLeft);
-                    Credit3.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилиось: {3}грн", TemporaryDataSaver.ThirdCreditObject.Name,
+                    Credit3.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилось: {3}грн", TemporaryDataSaver.ThirdCreditObject.Name,
                                                             TemporaryDataSaver.ThirdCreditObject.Percent, TemporaryDataSaver.ThirdCreditObject.Sum, TemporaryDataSaver.ThirdCreditObject.SumLeft);
                     break;
                 case 4:
@@ -833,13 +833,13 @@ namespace BudjetTracker
                     Credit3.BorderStyle = BorderStyle.FixedSingle;
                     Credit4.BorderStyle = BorderStyle.FixedSingle;
 
-                    Credit1.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилиось: {3}грн", TemporaryDataSaver.FirstCreditObject.Name,
+                    Credit1.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилось: {3}грн", TemporaryDataSaver.FirstCreditObject.Name,
                                                             TemporaryDataSaver.FirstCreditObject.Percent, TemporaryDataSaver.FirstCreditObject.Sum, TemporaryDataSaver.FirstCreditObject.SumLeft);
-                    Credit2.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилиось: {3}грн", TemporaryDataSaver.SecondCreditObject.Name,
+                    Credit2.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилось: {3}грн", TemporaryDataSaver.SecondCreditObject.Name,
                                                             TemporaryDataSaver.SecondCreditObject.Percent, TemporaryDataSaver.SecondCreditObject.Sum, TemporaryDataSaver.SecondCreditObject.SumLeft);
-                    Credit3.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилиось: {3}грн", TemporaryDataSaver.ThirdCreditObject.Name,
+                    Credit3.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилось: {3}грн", TemporaryDataSaver.ThirdCreditObject.Name,
                                                             TemporaryDataSaver.ThirdCreditObject.Percent, TemporaryDataSaver.ThirdCreditObject.Sum, TemporaryDataSaver.ThirdCreditObject.SumLeft);
-                    Credit4.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилиось: {3}грн", TemporaryDataSaver.FourthCreditObject.Name,
+                    Credit4.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилось: {3}грн", TemporaryDataSaver.FourthCreditObject.Name,
                                                             TemporaryDataSaver.FourthCreditObject.Percent, TemporaryDataSaver.FourthCreditObject.Sum, TemporaryDataSaver.FourthCreditObject.SumLeft);
                     break;
                 case 5:
@@ -849,15 +849,15 @@ namespace BudjetTracker
                     Credit4.BorderStyle = BorderStyle.FixedSingle;
                     Credit5.BorderStyle = BorderStyle.FixedSingle;
 
-                    Credit1.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилиось: {3}грн", TemporaryDataSaver.FirstCreditObject.Name,
+                    Credit1.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилось: {3}грн", TemporaryDataSaver.FirstCreditObject.Name,
                                                             TemporaryDataSaver.FirstCreditObject.Percent, TemporaryDataSaver.FirstCreditObject.Sum, TemporaryDataSaver.FirstCreditObject.SumLeft);
-                    Credit2.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилиось: {3}грн", TemporaryDataSaver.SecondCreditObject.Name,
+                    Credit2.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилось: {3}грн", TemporaryDataSaver.SecondCreditObject.Name,
                                                             TemporaryDataSaver.SecondCreditObject.Percent, TemporaryDataSaver.SecondCreditObject.Sum, TemporaryDataSaver.SecondCreditObject.SumLeft);
-                    Credit3.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилиось: {3}грн", TemporaryDataSaver.ThirdCreditObject.Name,
+                    Credit3.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилось: {3}грн", TemporaryDataSaver.ThirdCreditObject.Name,
                                                             TemporaryDataSaver.ThirdCreditObject.Percent, TemporaryDataSaver.ThirdCreditObject.Sum, TemporaryDataSaver.ThirdCreditObject.SumLeft);
-                    Credit4.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилиось: {3}грн", TemporaryDataSaver.FourthCreditObject.Name,
+                    Credit4.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилось: {3}грн", TemporaryDataSaver.FourthCreditObject.Name,
                                                             TemporaryDataSaver.FourthCreditObject.Percent, TemporaryDataSaver.FourthCreditObject.Sum, TemporaryDataSaver.FourthCreditObject.SumLeft);
-                    Credit5.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилиось: {3}грн", TemporaryDataSaver.FifthCreditObject.Name,
+                    Credit5.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилось: {3}грн", TemporaryDataSaver.FifthCreditObject.Name,
                                                             TemporaryDataSaver.FifthCreditObject.Percent, TemporaryDataSaver.FifthCreditObject.Sum, TemporaryDataSaver.FifthCreditObject.SumLeft);
                     break;
                 case 6:
@@ -868,17 +868,17 @@ namespace BudjetTracker
                     Credit5.BorderStyle = BorderStyle.FixedSingle;
                     Credit6.BorderStyle = BorderStyle.FixedSingle;
 
-                    Credit1.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилиось: {3}грн", TemporaryDataSaver.FirstCreditObject.Name,
+                    Credit1.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилось: {3}грн", TemporaryDataSaver.FirstCreditObject.Name,
                                                             TemporaryDataSaver.FirstCreditObject.Percent, TemporaryDataSaver.FirstCreditObject.Sum, TemporaryDataSaver.FirstCreditObject.SumLeft);
-                    Credit2.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилиось: {3}грн", TemporaryDataSaver.SecondCreditObject.Name,
+                    Credit2.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилось: {3}грн", TemporaryDataSaver.SecondCreditObject.Name,
                                                             TemporaryDataSaver.SecondCreditObject.Percent, TemporaryDataSaver.SecondCreditObject.Sum, TemporaryDataSaver.SecondCreditObject.SumLeft);
-                    Credit3.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилиось: {3}грн", TemporaryDataSaver.ThirdCreditObject.Name,
+                    Credit3.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилось: {3}грн", TemporaryDataSaver.ThirdCreditObject.Name,
                                                             TemporaryDataSaver.ThirdCreditObject.Percent, TemporaryDataSaver.ThirdCreditObject.Sum, TemporaryDataSaver.ThirdCreditObject.SumLeft);
-                    Credit4.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилиось: {3}грн", TemporaryDataSaver.FourthCreditObject.Name,
+                    Credit4.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилось: {3}грн", TemporaryDataSaver.FourthCreditObject.Name,
                                                             TemporaryDataSaver.FourthCreditObject.Percent, TemporaryDataSaver.FourthCreditObject.Sum, TemporaryDataSaver.FourthCreditObject.SumLeft);
-                    Credit5.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилиось: {3}грн", TemporaryDataSaver.FifthCreditObject.Name,
+                    Credit5.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилось: {3}грн", TemporaryDataSaver.FifthCreditObject.Name,
                                                             TemporaryDataSaver.FifthCreditObject.Percent, TemporaryDataSaver.FifthCreditObject.Sum, TemporaryDataSaver.FifthCreditObject.SumLeft);
-                    Credit6.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилиось: {3}грн", TemporaryDataSaver.SixthCreditObject.Name,
+                    Credit6.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилось: {3}грн", TemporaryDataSaver.SixthCreditObject.Name,
                                                             TemporaryDataSaver.SixthCreditObject.Percent, TemporaryDataSaver.SixthCreditObject.Sum, TemporaryDataSaver.SixthCreditObject.SumLeft);
                     break;
                 case 7:
@@ -890,19 +890,19 @@ namespace BudjetTracker
                     Credit6.BorderStyle = BorderStyle.FixedSingle;
                     Credit7.BorderStyle = BorderStyle.FixedSingle;
 
-                    Credit1.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилиось: {3}грн", TemporaryDataSaver.FirstCreditObject.Name,
+                    Credit1.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилось: {3}грн", TemporaryDataSaver.FirstCreditObject.Name,
                                                             TemporaryDataSaver.FirstCreditObject.Percent, TemporaryDataSaver.FirstCreditObject.Sum, TemporaryDataSaver.FirstCreditObject.SumLeft);
-                    Credit2.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилиось: {3}грн", TemporaryDataSaver.SecondCreditObject.Name,
+                    Credit2.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилось: {3}грн", TemporaryDataSaver.SecondCreditObject.Name,
                                                             TemporaryDataSaver.SecondCreditObject.Percent, TemporaryDataSaver.SecondCreditObject.Sum, TemporaryDataSaver.SecondCreditObject.SumLeft);
-                    Credit3.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилиось: {3}грн", TemporaryDataSaver.ThirdCreditObject.Name,
+                    Credit3.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилось: {3}грн", TemporaryDataSaver.ThirdCreditObject.Name,
                                                             TemporaryDataSaver.ThirdCreditObject.Percent, TemporaryDataSaver.ThirdCreditObject.Sum, TemporaryDataSaver.ThirdCreditObject.SumLeft);
-                    Credit4.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилиось: {3}грн", TemporaryDataSaver.FourthCreditObject.Name,
+                    Credit4.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилось: {3}грн", TemporaryDataSaver.FourthCreditObject.Name,
                                                             TemporaryDataSaver.FourthCreditObject.Percent, TemporaryDataSaver.FourthCreditObject.Sum, TemporaryDataSaver.FourthCreditObject.SumLeft);
-                    Credit5.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилиось: {3}грн", TemporaryDataSaver.FifthCreditObject.Name,
+                    Credit5.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилось: {3}грн", TemporaryDataSaver.FifthCreditObject.Name,
                                                             TemporaryDataSaver.FifthCreditObject.Percent, TemporaryDataSaver.FifthCreditObject.Sum, TemporaryDataSaver.FifthCreditObject.SumLeft);
-                    Credit6.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилиось: {3}грн", TemporaryDataSaver.SixthCreditObject.Name,
+                    Credit6.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилось: {3}грн", TemporaryDataSaver.SixthCreditObject.Name,
                                                             TemporaryDataSaver.SixthCreditObject.Percent, TemporaryDataSaver.SixthCreditObject.Sum, TemporaryDataSaver.SixthCreditObject.SumLeft);
-                    Credit7.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилиось: {3}грн", TemporaryDataSaver.SeventhCreditObject.Name,
+                    Credit7.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилось: {3}грн", TemporaryDataSaver.SeventhCreditObject.Name,
                                                             TemporaryDataSaver.SeventhCreditObject.Percent, TemporaryDataSaver.SeventhCreditObject.Sum, TemporaryDataSaver.SeventhCreditObject.SumLeft);
                     break;
                 case 8:
@@ -915,21 +915,21 @@ namespace BudjetTracker
                     Credit7.BorderStyle = BorderStyle.FixedSingle;
                     Credit8.BorderStyle = BorderStyle.FixedSingle;
 
-                    Credit1.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилиось: {3}грн", TemporaryDataSaver.FirstCreditObject.Name,
+                    Credit1.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилось: {3}грн", TemporaryDataSaver.FirstCreditObject.Name,
                                                             TemporaryDataSaver.FirstCreditObject.Percent, TemporaryDataSaver.FirstCreditObject.Sum, TemporaryDataSaver.FirstCreditObject.SumLeft);
-                    Credit2.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилиось: {3}грн", TemporaryDataSaver.SecondCreditObject.Name,
+                    Credit2.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилось: {3}грн", TemporaryDataSaver.SecondCreditObject.Name,
                                                             TemporaryDataSaver.SecondCreditObject.Percent, TemporaryDataSaver.SecondCreditObject.Sum, TemporaryDataSaver.SecondCreditObject.SumLeft);
-                    Credit3.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилиось: {3}грн", TemporaryDataSaver.ThirdCreditObject.Name,
+                    Credit3.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилось: {3}грн", TemporaryDataSaver.ThirdCreditObject.Name,
                                                             TemporaryDataSaver.ThirdCreditObject.Percent, TemporaryDataSaver.ThirdCreditObject.Sum, TemporaryDataSaver.ThirdCreditObject.SumLeft);
-                    Credit4.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилиось: {3}грн", TemporaryDataSaver.FourthCreditObject.Name,
+                    Credit4.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилось: {3}грн", TemporaryDataSaver.FourthCreditObject.Name,
                                                             TemporaryDataSaver.FourthCreditObject.Percent, TemporaryDataSaver.FourthCreditObject.Sum, TemporaryDataSaver.FourthCreditObject.SumLeft);
-                    Credit5.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилиось: {3}грн", TemporaryDataSaver.FifthCreditObject.Name,
+                    Credit5.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилось: {3}грн", TemporaryDataSaver.FifthCreditObject.Name,
                                                             TemporaryDataSaver.FifthCreditObject.Percent, TemporaryDataSaver.FifthCreditObject.Sum, TemporaryDataSaver.FifthCreditObject.SumLeft);
-                    Credit6.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилиось: {3}грн", TemporaryDataSaver.SixthCreditObject.Name,
+                    Credit6.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилось: {3}грн", TemporaryDataSaver.SixthCreditObject.Name,
                                                             TemporaryDataSaver.SixthCreditObject.Percent, TemporaryDataSaver.SixthCreditObject.Sum, TemporaryDataSaver.SixthCreditObject.SumLeft);
-                    Credit7.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилиось: {3}грн", TemporaryDataSaver.SeventhCreditObject.Name,
+                    Credit7.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилось: {3}грн", TemporaryDataSaver.SeventhCreditObject.Name,
                                                             TemporaryDataSaver.SeventhCreditObject.Percent, TemporaryDataSaver.SeventhCreditObject.Sum, TemporaryDataSaver.SeventhCreditObject.SumLeft);
-                    Credit8.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилиось: {3}грн", TemporaryDataSaver.EighthCreditObject.Name,
+                    Credit8.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилось: {3}грн", TemporaryDataSaver.EighthCreditObject.Name,
                                                             TemporaryDataSaver.EighthCreditObject.Percent, TemporaryDataSaver.EighthCreditObject.Sum, TemporaryDataSaver.EighthCreditObject.SumLeft);
                     break;
                 case 9:
@@ -943,23 +943,23 @@ namespace BudjetTracker
                     Credit8.BorderStyle = BorderStyle.FixedSingle;
                     Credit9.BorderStyle = BorderStyle.FixedSingle;
 
-                    Credit1.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилиось: {3}грн", TemporaryDataSaver.FirstCreditObject.Name,
+                    Credit1.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилось: {3}грн", TemporaryDataSaver.FirstCreditObject.Name,
                                                             TemporaryDataSaver.FirstCreditObject.Percent, TemporaryDataSaver.FirstCreditObject.Sum, TemporaryDataSaver.FirstCreditObject.SumLeft);
-                    Credit2.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилиось: {3}грн", TemporaryDataSaver.SecondCreditObject.Name,
+                    Credit2.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилось: {3}грн", TemporaryDataSaver.SecondCreditObject.Name,
                                                             TemporaryDataSaver.SecondCreditObject.Percent, TemporaryDataSaver.SecondCreditObject.Sum, TemporaryDataSaver.SecondCreditObject.SumLeft);
-                    Credit3.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилиось: {3}грн", TemporaryDataSaver.ThirdCreditObject.Name,
+                    Credit3.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилось: {3}грн", TemporaryDataSaver.ThirdCreditObject.Name,
                                                             TemporaryDataSaver.ThirdCreditObject.Percent, TemporaryDataSaver.ThirdCreditObject.Sum, TemporaryDataSaver.ThirdCreditObject.SumLeft);
-                    Credit4.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилиось: {3}грн", TemporaryDataSaver.FourthCreditObject.Name,
+                    Credit4.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилось: {3}грн", TemporaryDataSaver.FourthCreditObject.Name,
                                                             TemporaryDataSaver.FourthCreditObject.Percent, TemporaryDataSaver.FourthCreditObject.Sum, TemporaryDataSaver.FourthCreditObject.SumLeft);
-                    Credit5.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилиось: {3}грн", TemporaryDataSaver.FifthCreditObject.Name,
+                    Credit5.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилось: {3}грн", TemporaryDataSaver.FifthCreditObject.Name,
                                                             TemporaryDataSaver.FifthCreditObject.Percent, TemporaryDataSaver.FifthCreditObject.Sum, TemporaryDataSaver.FifthCreditObject.SumLeft);
-                    Credit6.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилиось: {3}грн", TemporaryDataSaver.SixthCreditObject.Name,
+                    Credit6.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилось: {3}грн", TemporaryDataSaver.SixthCreditObject.Name,
                                                             TemporaryDataSaver.SixthCreditObject.Percent, TemporaryDataSaver.SixthCreditObject.Sum, TemporaryDataSaver.SixthCreditObject.SumLeft);
-                    Credit7.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилиось: {3}грн", TemporaryDataSaver.SeventhCreditObject.Name,
+                    Credit7.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилось: {3}грн", TemporaryDataSaver.SeventhCreditObject.Name,
                                                             TemporaryDataSaver.SeventhCreditObject.Percent, TemporaryDataSaver.SeventhCreditObject.Sum, TemporaryDataSaver.SeventhCreditObject.SumLeft);
-                    Credit8.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилиось: {3}грн", TemporaryDataSaver.EighthCreditObject.Name,
+                    Credit8.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилось: {3}грн", TemporaryDataSaver.EighthCreditObject.Name,
                                                             TemporaryDataSaver.EighthCreditObject.Percent, TemporaryDataSaver.EighthCreditObject.Sum, TemporaryDataSaver.EighthCreditObject.SumLeft);
-                    Credit9.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилиось: {3}грн", TemporaryDataSaver.NinthCreditObject.Name,
+                    Credit9.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилось: {3}грн", TemporaryDataSaver.NinthCreditObject.Name,
                                                             TemporaryDataSaver.NinthCreditObject.Percent, TemporaryDataSaver.NinthCreditObject.Sum, TemporaryDataSaver.NinthCreditObject.SumLeft);
                     break;
                 case 10:
@@ -974,25 +974,25 @@ namespace BudjetTracker
                     Credit9.BorderStyle = BorderStyle.FixedSingle;
                     Credit10.BorderStyle = BorderStyle.FixedSingle;
 
-                    Credit1.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилиось: {3}грн", TemporaryDataSaver.FirstCreditObject.Name,
+                    Credit1.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилось: {3}грн", TemporaryDataSaver.FirstCreditObject.Name,
                                                             TemporaryDataSaver.FirstCreditObject.Percent, TemporaryDataSaver.FirstCreditObject.Sum, TemporaryDataSaver.FirstCreditObject.SumLeft);
-                    Credit2.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилиось: {3}грн", TemporaryDataSaver.SecondCreditObject.Name,
+                    Credit2.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилось: {3}грн", TemporaryDataSaver.SecondCreditObject.Name,
                                                             TemporaryDataSaver.SecondCreditObject.Percent, TemporaryDataSaver.SecondCreditObject.Sum, TemporaryDataSaver.SecondCreditObject.SumLeft);
-                    Credit3.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилиось: {3}грн", TemporaryDataSaver.ThirdCreditObject.Name,
+                    Credit3.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилось: {3}грн", TemporaryDataSaver.ThirdCreditObject.Name,
                                                             TemporaryDataSaver.ThirdCreditObject.Percent, TemporaryDataSaver.ThirdCreditObject.Sum, TemporaryDataSaver.ThirdCreditObject.SumLeft);
-                    Credit4.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилиось: {3}грн", TemporaryDataSaver.FourthCreditObject.Name,
+                    Credit4.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилось: {3}грн", TemporaryDataSaver.FourthCreditObject.Name,
                                                             TemporaryDataSaver.FourthCreditObject.Percent, TemporaryDataSaver.FourthCreditObject.Sum, TemporaryDataSaver.FourthCreditObject.SumLeft);
-                    Credit5.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилиось: {3}грн", TemporaryDataSaver.FifthCreditObject.Name,
+                    Credit5.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилось: {3}грн", TemporaryDataSaver.FifthCreditObject.Name,
                                                             TemporaryDataSaver.FifthCreditObject.Percent, TemporaryDataSaver.FifthCreditObject.Sum, TemporaryDataSaver.FifthCreditObject.SumLeft);
-                    Credit6.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилиось: {3}грн", TemporaryDataSaver.SixthCreditObject.Name,
+                    Credit6.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилось: {3}грн", TemporaryDataSaver.SixthCreditObject.Name,
                                                             TemporaryDataSaver.SixthCreditObject.Percent, TemporaryDataSaver.SixthCreditObject.Sum, TemporaryDataSaver.SixthCreditObject.SumLeft);
-                    Credit7.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилиось: {3}грн", TemporaryDataSaver.SeventhCreditObject.Name,
+                    Credit7.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилось: {3}грн", TemporaryDataSaver.SeventhCreditObject.Name,
                                                             TemporaryDataSaver.SeventhCreditObject.Percent, TemporaryDataSaver.SeventhCreditObject.Sum, TemporaryDataSaver.SeventhCreditObject.SumLeft);
-                    Credit8.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилиось: {3}грн", TemporaryDataSaver.EighthCreditObject.Name,
+                    Credit8.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилось: {3}грн", TemporaryDataSaver.EighthCreditObject.Name,
                                                             TemporaryDataSaver.EighthCreditObject.Percent, TemporaryDataSaver.EighthCreditObject.Sum, TemporaryDataSaver.EighthCreditObject.SumLeft);
-                    Credit9.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилиось: {3}грн", TemporaryDataSaver.NinthCreditObject.Name,
+                    Credit9.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилось: {3}грн", TemporaryDataSaver.NinthCreditObject.Name,
                                                             TemporaryDataSaver.NinthCreditObject.Percent, TemporaryDataSaver.NinthCreditObject.Sum, TemporaryDataSaver.NinthCreditObject.SumLeft);
-                    Credit10.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилиось: {3}грн", TemporaryDataSaver.TenthCreditObject.Name,
+                    Credit10.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилось: {3}грн", TemporaryDataSaver.TenthCreditObject.Name,
                                                             TemporaryDataSaver.TenthCreditObject.Percent, TemporaryDataSaver.TenthCreditObject.Sum, TemporaryDataSaver.TenthCreditObject.SumLeft);
                     break;
             }

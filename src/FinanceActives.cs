@@ -27,8 +27,8 @@ namespace BudjetTracker
         {
             AddNewActive addNewActive = new AddNewActive();
             // ShowDialog is modal, so the values below are read from TemporaryDataSaver only after
-            // the dialog has closed.
-            addNewActive.ShowDialog();
+            // the dialog has closed, and only when it was confirmed.
+            if (addNewActive.ShowDialog() != DialogResult.OK) { return; }
 
             string playerName = TemporaryDataSaver.ActiveName;
             uint playerPercent = TemporaryDataSaver.ActivePercent;

@@ -20,13 +20,12 @@ namespace BudjetTracker
         {
             // Викликофрм додавання платежу
             AddNewPayment window = new AddNewPayment();
-            // ShowDialog blocks until the add dialog closes. The values read below are whatever
-            // that dialog left in TemporaryDataSaver.
-            window.ShowDialog();
+            // ShowDialog blocks until the add dialog closes. A payment is added only when it was
+            // confirmed; the values read below are what that dialog left in TemporaryDataSaver.
+            if (window.ShowDialog() != DialogResult.OK) { return; }
             // Записання значень планованих платежів у відповідні поля класу
             string paymentName = TemporaryDataSaver.PaymentName;
-            // These are read whether or not the dialog was confirmed. The branch below then fills
-            // the next label from them.
+            // The branch below fills the next label from these values.
             double paymentSum = TemporaryDataSaver.PaymentSum;
             DateTime paymentDate = TemporaryDataSaver.PaymentDate;
             // Визначення текстового поля для проведення додання
@@ -582,31 +581,31 @@ namespace BudjetTracker
                     // Borders are set before the texts, following the same rule as the add
                     // handler: a framed label means a filled one.
                     Payment1.BorderStyle = BorderStyle.FixedSingle;
-                    Payment1.Text = string.Format("Актив: {0} | Сума: {1}грн | Дата оплати: {2}грн", TemporaryDataSaver.FirstPaymentObject.Name, TemporaryDataSaver.FirstPaymentObject.Sum, TemporaryDataSaver.FirstPaymentObject.Date);
+                    Payment1.Text = string.Format("Платіж: {0} | Сума: {1}грн | Дата оплати: {2}", TemporaryDataSaver.FirstPaymentObject.Name, TemporaryDataSaver.FirstPaymentObject.Sum, TemporaryDataSaver.FirstPaymentObject.Date.ToString("d"));
                     break;
                 case 2:
                     Payment1.BorderStyle = BorderStyle.FixedSingle;
                     Payment2.BorderStyle = BorderStyle.FixedSingle;
-                    Payment1.Text = string.Format("Актив: {0} | Сума: {1}грн | Дата оплати: {2}грн", TemporaryDataSaver.FirstPaymentObject.Name, TemporaryDataSaver.FirstPaymentObject.Sum, TemporaryDataSaver.FirstPaymentObject.Date);
-                    Payment2.Text = string.Format("Актив: {0} | Сума: {1}грн | Дата оплати: {2}грн", TemporaryDataSaver.SecondPaymentObject.Name, TemporaryDataSaver.SecondPaymentObject.Sum, TemporaryDataSaver.SecondPaymentObject.Date);
+                    Payment1.Text = string.Format("Платіж: {0} | Сума: {1}грн | Дата оплати: {2}", TemporaryDataSaver.FirstPaymentObject.Name, TemporaryDataSaver.FirstPaymentObject.Sum, TemporaryDataSaver.FirstPaymentObject.Date.ToString("d"));
+                    Payment2.Text = string.Format("Платіж: {0} | Сума: {1}грн | Дата оплати: {2}", TemporaryDataSaver.SecondPaymentObject.Name, TemporaryDataSaver.SecondPaymentObject.Sum, TemporaryDataSaver.SecondPaymentObject.Date.ToString("d"));
                     break;
                 case 3:
                     Payment1.BorderStyle = BorderStyle.FixedSingle;
                     Payment2.BorderStyle = BorderStyle.FixedSingle;
                     Payment3.BorderStyle = BorderStyle.FixedSingle;
-                    Payment1.Text = string.Format("Актив: {0} | Сума: {1}грн | Дата оплати: {2}грн", TemporaryDataSaver.FirstPaymentObject.Name, TemporaryDataSaver.FirstPaymentObject.Sum, TemporaryDataSaver.FirstPaymentObject.Date);
-                    Payment2.Text = string.Format("Актив: {0} | Сума: {1}грн | Дата оплати: {2}грн", TemporaryDataSaver.SecondPaymentObject.Name, TemporaryDataSaver.SecondPaymentObject.Sum, TemporaryDataSaver.SecondPaymentObject.Date);
-                    Payment3.Text = string.Format("Актив: {0} | Сума: {1}грн | Дата оплати: {2}грн", TemporaryDataSaver.ThirdPaymentObject.Name, TemporaryDataSaver.ThirdPaymentObject.Sum, TemporaryDataSaver.ThirdPaymentObject.Date);
+                    Payment1.Text = string.Format("Платіж: {0} | Сума: {1}грн | Дата оплати: {2}", TemporaryDataSaver.FirstPaymentObject.Name, TemporaryDataSaver.FirstPaymentObject.Sum, TemporaryDataSaver.FirstPaymentObject.Date.ToString("d"));
+                    Payment2.Text = string.Format("Платіж: {0} | Сума: {1}грн | Дата оплати: {2}", TemporaryDataSaver.SecondPaymentObject.Name, TemporaryDataSaver.SecondPaymentObject.Sum, TemporaryDataSaver.SecondPaymentObject.Date.ToString("d"));
+                    Payment3.Text = string.Format("Платіж: {0} | Сума: {1}грн | Дата оплати: {2}", TemporaryDataSaver.ThirdPaymentObject.Name, TemporaryDataSaver.ThirdPaymentObject.Sum, TemporaryDataSaver.ThirdPaymentObject.Date.ToString("d"));
                     break;
                 case 4:
                     Payment1.BorderStyle = BorderStyle.FixedSingle;
                     Payment2.BorderStyle = BorderStyle.FixedSingle;
                     Payment3.BorderStyle = BorderStyle.FixedSingle;
                     Payment4.BorderStyle = BorderStyle.FixedSingle;
-                    Payment1.Text = string.Format("Актив: {0} | Сума: {1}грн | Дата оплати: {2}грн", TemporaryDataSaver.FirstPaymentObject.Name, TemporaryDataSaver.FirstPaymentObject.Sum, TemporaryDataSaver.FirstPaymentObject.Date);
-                    Payment2.Text = string.Format("Актив: {0} | Сума: {1}грн | Дата оплати: {2}грн", TemporaryDataSaver.SecondPaymentObject.Name, TemporaryDataSaver.SecondPaymentObject.Sum, TemporaryDataSaver.SecondPaymentObject.Date);
-                    Payment3.Text = string.Format("Актив: {0} | Сума: {1}грн | Дата оплати: {2}грн", TemporaryDataSaver.ThirdPaymentObject.Name, TemporaryDataSaver.ThirdPaymentObject.Sum, TemporaryDataSaver.ThirdPaymentObject.Date);
-                    Payment4.Text = string.Format("Актив: {0} | Сума: {1}грн | Дата оплати: {2}грн", TemporaryDataSaver.FourthPaymentObject.Name, TemporaryDataSaver.FourthPaymentObject.Sum, TemporaryDataSaver.FourthPaymentObject.Date);
+                    Payment1.Text = string.Format("Платіж: {0} | Сума: {1}грн | Дата оплати: {2}", TemporaryDataSaver.FirstPaymentObject.Name, TemporaryDataSaver.FirstPaymentObject.Sum, TemporaryDataSaver.FirstPaymentObject.Date.ToString("d"));
+                    Payment2.Text = string.Format("Платіж: {0} | Сума: {1}грн | Дата оплати: {2}", TemporaryDataSaver.SecondPaymentObject.Name, TemporaryDataSaver.SecondPaymentObject.Sum, TemporaryDataSaver.SecondPaymentObject.Date.ToString("d"));
+                    Payment3.Text = string.Format("Платіж: {0} | Сума: {1}грн | Дата оплати: {2}", TemporaryDataSaver.ThirdPaymentObject.Name, TemporaryDataSaver.ThirdPaymentObject.Sum, TemporaryDataSaver.ThirdPaymentObject.Date.ToString("d"));
+                    Payment4.Text = string.Format("Платіж: {0} | Сума: {1}грн | Дата оплати: {2}", TemporaryDataSaver.FourthPaymentObject.Name, TemporaryDataSaver.FourthPaymentObject.Sum, TemporaryDataSaver.FourthPaymentObject.Date.ToString("d"));
                     break;
                 case 5:
                     Payment1.BorderStyle = BorderStyle.FixedSingle;
@@ -614,11 +613,11 @@ namespace BudjetTracker
                     Payment3.BorderStyle = BorderStyle.FixedSingle;
                     Payment4.BorderStyle = BorderStyle.FixedSingle;
                     Payment5.BorderStyle = BorderStyle.FixedSingle;
-                    Payment1.Text = string.Format("Актив: {0} | Сума: {1}грн | Дата оплати: {2}грн", TemporaryDataSaver.FirstPaymentObject.Name, TemporaryDataSaver.FirstPaymentObject.Sum, TemporaryDataSaver.FirstPaymentObject.Date);
-                    Payment2.Text = string.Format("Актив: {0} | Сума: {1}грн | Дата оплати: {2}грн", TemporaryDataSaver.SecondPaymentObject.Name, TemporaryDataSaver.SecondPaymentObject.Sum, TemporaryDataSaver.SecondPaymentObject.Date);
-                    Payment3.Text = string.Format("Актив: {0} | Сума: {1}грн | Дата оплати: {2}грн", TemporaryDataSaver.ThirdPaymentObject.Name, TemporaryDataSaver.ThirdPaymentObject.Sum, TemporaryDataSaver.ThirdPaymentObject.Date);
-                    Payment4.Text = string.Format("Актив: {0} | Сума: {1}грн | Дата оплати: {2}грн", TemporaryDataSaver.FourthPaymentObject.Name, TemporaryDataSaver.FourthPaymentObject.Sum, TemporaryDataSaver.FourthPaymentObject.Date);
-                    Payment5.Text = string.Format("Актив: {0} | Сума: {1}грн | Дата оплати: {2}грн", TemporaryDataSaver.FifthPaymentObject.Name, TemporaryDataSaver.FifthPaymentObject.Sum, TemporaryDataSaver.FifthPaymentObject.Date);
+                    Payment1.Text = string.Format("Платіж: {0} | Сума: {1}грн | Дата оплати: {2}", TemporaryDataSaver.FirstPaymentObject.Name, TemporaryDataSaver.FirstPaymentObject.Sum, TemporaryDataSaver.FirstPaymentObject.Date.ToString("d"));
+                    Payment2.Text = string.Format("Платіж: {0} | Сума: {1}грн | Дата оплати: {2}", TemporaryDataSaver.SecondPaymentObject.Name, TemporaryDataSaver.SecondPaymentObject.Sum, TemporaryDataSaver.SecondPaymentObject.Date.ToString("d"));
+                    Payment3.Text = string.Format("Платіж: {0} | Сума: {1}грн | Дата оплати: {2}", TemporaryDataSaver.ThirdPaymentObject.Name, TemporaryDataSaver.ThirdPaymentObject.Sum, TemporaryDataSaver.ThirdPaymentObject.Date.ToString("d"));
+                    Payment4.Text = string.Format("Платіж: {0} | Сума: {1}грн | Дата оплати: {2}", TemporaryDataSaver.FourthPaymentObject.Name, TemporaryDataSaver.FourthPaymentObject.Sum, TemporaryDataSaver.FourthPaymentObject.Date.ToString("d"));
+                    Payment5.Text = string.Format("Платіж: {0} | Сума: {1}грн | Дата оплати: {2}", TemporaryDataSaver.FifthPaymentObject.Name, TemporaryDataSaver.FifthPaymentObject.Sum, TemporaryDataSaver.FifthPaymentObject.Date.ToString("d"));
                     break;
                 case 6:
                     Payment1.BorderStyle = BorderStyle.FixedSingle;
@@ -627,12 +626,12 @@ namespace BudjetTracker
                     Payment4.BorderStyle = BorderStyle.FixedSingle;
                     Payment5.BorderStyle = BorderStyle.FixedSingle;
                     Payment6.BorderStyle = BorderStyle.FixedSingle;
-                    Payment1.Text = string.Format("Актив: {0} | Сума: {1}грн | Дата оплати: {2}грн", TemporaryDataSaver.FirstPaymentObject.Name, TemporaryDataSaver.FirstPaymentObject.Sum, TemporaryDataSaver.FirstPaymentObject.Date);
-                    Payment2.Text = string.Format("Актив: {0} | Сума: {1}грн | Дата оплати: {2}грн", TemporaryDataSaver.SecondPaymentObject.Name, TemporaryDataSaver.SecondPaymentObject.Sum, TemporaryDataSaver.SecondPaymentObject.Date);
-                    Payment3.Text = string.Format("Актив: {0} | Сума: {1}грн | Дата оплати: {2}грн", TemporaryDataSaver.ThirdPaymentObject.Name, TemporaryDataSaver.ThirdPaymentObject.Sum, TemporaryDataSaver.ThirdPaymentObject.Date);
-                    Payment4.Text = string.Format("Актив: {0} | Сума: {1}грн | Дата оплати: {2}грн", TemporaryDataSaver.FourthPaymentObject.Name, TemporaryDataSaver.FourthPaymentObject.Sum, TemporaryDataSaver.FourthPaymentObject.Date);
-                    Payment5.Text = string.Format("Актив: {0} | Сума: {1}грн | Дата оплати: {2}грн", TemporaryDataSaver.FifthPaymentObject.Name, TemporaryDataSaver.FifthPaymentObject.Sum, TemporaryDataSaver.FifthPaymentObject.Date);
-                    Payment6.Text = string.Format("Актив: {0} | Сума: {1}грн | Дата оплати: {2}грн", TemporaryDataSaver.SixthPaymentObject.Name, TemporaryDataSaver.SixthPaymentObject.Sum, TemporaryDataSaver.SixthPaymentObject.Date);
+                    Payment1.Text = string.Format("Платіж: {0} | Сума: {1}грн | Дата оплати: {2}", TemporaryDataSaver.FirstPaymentObject.Name, TemporaryDataSaver.FirstPaymentObject.Sum, TemporaryDataSaver.FirstPaymentObject.Date.ToString("d"));
+                    Payment2.Text = string.Format("Платіж: {0} | Сума: {1}грн | Дата оплати: {2}", TemporaryDataSaver.SecondPaymentObject.Name, TemporaryDataSaver.SecondPaymentObject.Sum, TemporaryDataSaver.SecondPaymentObject.Date.ToString("d"));
+                    Payment3.Text = string.Format("Платіж: {0} | Сума: {1}грн | Дата оплати: {2}", TemporaryDataSaver.ThirdPaymentObject.Name, TemporaryDataSaver.ThirdPaymentObject.Sum, TemporaryDataSaver.ThirdPaymentObject.Date.ToString("d"));
+                    Payment4.Text = string.Format("Платіж: {0} | Сума: {1}грн | Дата оплати: {2}", TemporaryDataSaver.FourthPaymentObject.Name, TemporaryDataSaver.FourthPaymentObject.Sum, TemporaryDataSaver.FourthPaymentObject.Date.ToString("d"));
+                    Payment5.Text = string.Format("Платіж: {0} | Сума: {1}грн | Дата оплати: {2}", TemporaryDataSaver.FifthPaymentObject.Name, TemporaryDataSaver.FifthPaymentObject.Sum, TemporaryDataSaver.FifthPaymentObject.Date.ToString("d"));
+                    Payment6.Text = string.Format("Платіж: {0} | Сума: {1}грн | Дата оплати: {2}", TemporaryDataSaver.SixthPaymentObject.Name, TemporaryDataSaver.SixthPaymentObject.Sum, TemporaryDataSaver.SixthPaymentObject.Date.ToString("d"));
                     break;
                 case 7:
                     Payment1.BorderStyle = BorderStyle.FixedSingle;
@@ -642,13 +641,13 @@ namespace BudjetTracker
                     Payment5.BorderStyle = BorderStyle.FixedSingle;
                     Payment6.BorderStyle = BorderStyle.FixedSingle;
                     Payment7.BorderStyle = BorderStyle.FixedSingle;
-                    Payment1.Text = string.Format("Актив: {0} | Сума: {1}грн | Дата оплати: {2}грн", TemporaryDataSaver.FirstPaymentObject.Name, TemporaryDataSaver.FirstPaymentObject.Sum, TemporaryDataSaver.FirstPaymentObject.Date);
-                    Payment2.Text = string.Format("Актив: {0} | Сума: {1}грн | Дата оплати: {2}грн", TemporaryDataSaver.SecondPaymentObject.Name, TemporaryDataSaver.SecondPaymentObject.Sum, TemporaryDataSaver.SecondPaymentObject.Date);
-                    Payment3.Text = string.Format("Актив: {0} | Сума: {1}грн | Дата оплати: {2}грн", TemporaryDataSaver.ThirdPaymentObject.Name, TemporaryDataSaver.ThirdPaymentObject.Sum, TemporaryDataSaver.ThirdPaymentObject.Date);
-                    Payment4.Text = string.Format("Актив: {0} | Сума: {1}грн | Дата оплати: {2}грн", TemporaryDataSaver.FourthPaymentObject.Name, TemporaryDataSaver.FourthPaymentObject.Sum, TemporaryDataSaver.FourthPaymentObject.Date);
-                    Payment5.Text = string.Format("Актив: {0} | Сума: {1}грн | Дата оплати: {2}грн", TemporaryDataSaver.FifthPaymentObject.Name, TemporaryDataSaver.FifthPaymentObject.Sum, TemporaryDataSaver.FifthPaymentObject.Date);
-                    Payment6.Text = string.Format("Актив: {0} | Сума: {1}грн | Дата оплати: {2}грн", TemporaryDataSaver.SixthPaymentObject.Name, TemporaryDataSaver.SixthPaymentObject.Sum, TemporaryDataSaver.SixthPaymentObject.Date);
-                    Payment7.Text = string.Format("Актив: {0} | Сума: {1}грн | Дата оплати: {2}грн", TemporaryDataSaver.SeventhPaymentObject.Name, TemporaryDataSaver.SeventhPaymentObject.Sum, TemporaryDataSaver.SeventhPaymentObject.Date);
+                    Payment1.Text = string.Format("Платіж: {0} | Сума: {1}грн | Дата оплати: {2}", TemporaryDataSaver.FirstPaymentObject.Name, TemporaryDataSaver.FirstPaymentObject.Sum, TemporaryDataSaver.FirstPaymentObject.Date.ToString("d"));
+                    Payment2.Text = string.Format("Платіж: {0} | Сума: {1}грн | Дата оплати: {2}", TemporaryDataSaver.SecondPaymentObject.Name, TemporaryDataSaver.SecondPaymentObject.Sum, TemporaryDataSaver.SecondPaymentObject.Date.ToString("d"));
+                    Payment3.Text = string.Format("Платіж: {0} | Сума: {1}грн | Дата оплати: {2}", TemporaryDataSaver.ThirdPaymentObject.Name, TemporaryDataSaver.ThirdPaymentObject.Sum, TemporaryDataSaver.ThirdPaymentObject.Date.ToString("d"));
+                    Payment4.Text = string.Format("Платіж: {0} | Сума: {1}грн | Дата оплати: {2}", TemporaryDataSaver.FourthPaymentObject.Name, TemporaryDataSaver.FourthPaymentObject.Sum, TemporaryDataSaver.FourthPaymentObject.Date.ToString("d"));
+                    Payment5.Text = string.Format("Платіж: {0} | Сума: {1}грн | Дата оплати: {2}", TemporaryDataSaver.FifthPaymentObject.Name, TemporaryDataSaver.FifthPaymentObject.Sum, TemporaryDataSaver.FifthPaymentObject.Date.ToString("d"));
+                    Payment6.Text = string.Format("Платіж: {0} | Сума: {1}грн | Дата оплати: {2}", TemporaryDataSaver.SixthPaymentObject.Name, TemporaryDataSaver.SixthPaymentObject.Sum, TemporaryDataSaver.SixthPaymentObject.Date.ToString("d"));
+                    Payment7.Text = string.Format("Платіж: {0} | Сума: {1}грн | Дата оплати: {2}", TemporaryDataSaver.SeventhPaymentObject.Name, TemporaryDataSaver.SeventhPaymentObject.Sum, TemporaryDataSaver.SeventhPaymentObject.Date.ToString("d"));
                     break;
                 case 8:
                     Payment1.BorderStyle = BorderStyle.FixedSingle;
@@ -659,14 +658,14 @@ namespace BudjetTracker
                     Payment6.BorderStyle = BorderStyle.FixedSingle;
                     Payment7.BorderStyle = BorderStyle.FixedSingle;
                     Payment8.BorderStyle = BorderStyle.FixedSingle;
-                    Payment1.Text = string.Format("Актив: {0} | Сума: {1}грн | Дата оплати: {2}грн", TemporaryDataSaver.FirstPaymentObject.Name, TemporaryDataSaver.FirstPaymentObject.Sum, TemporaryDataSaver.FirstPaymentObject.Date);
-                    Payment2.Text = string.Format("Актив: {0} | Сума: {1}грн | Дата оплати: {2}грн", TemporaryDataSaver.SecondPaymentObject.Name, TemporaryDataSaver.SecondPaymentObject.Sum, TemporaryDataSaver.SecondPaymentObject.Date);
-                    Payment3.Text = string.Format("Актив: {0} | Сума: {1}грн | Дата оплати: {2}грн", TemporaryDataSaver.ThirdPaymentObject.Name, TemporaryDataSaver.ThirdPaymentObject.Sum, TemporaryDataSaver.ThirdPaymentObject.Date);
-                    Payment4.Text = string.Format("Актив: {0} | Сума: {1}грн | Дата оплати: {2}грн", TemporaryDataSaver.FourthPaymentObject.Name, TemporaryDataSaver.FourthPaymentObject.Sum, TemporaryDataSaver.FourthPaymentObject.Date);
-                    Payment5.Text = string.Format("Актив: {0} | Сума: {1}грн | Дата оплати: {2}грн", TemporaryDataSaver.FifthPaymentObject.Name, TemporaryDataSaver.FifthPaymentObject.Sum, TemporaryDataSaver.FifthPaymentObject.Date);
-                    Payment6.Text = string.Format("Актив: {0} | Сума: {1}грн | Дата оплати: {2}грн", TemporaryDataSaver.SixthPaymentObject.Name, TemporaryDataSaver.SixthPaymentObject.Sum, TemporaryDataSaver.SixthPaymentObject.Date);
-                    Payment7.Text = string.Format("Актив: {0} | Сума: {1}грн | Дата оплати: {2}грн", TemporaryDataSaver.SeventhPaymentObject.Name, TemporaryDataSaver.SeventhPaymentObject.Sum, TemporaryDataSaver.SeventhPaymentObject.Date);
-                    Payment8.Text = string.Format("Актив: {0} | Сума: {1}грн | Дата оплати: {2}грн", TemporaryDataSaver.EighthPaymentObject.Name, TemporaryDataSaver.EighthPaymentObject.Sum, TemporaryDataSaver.EighthPaymentObject.Date);
+                    Payment1.Text = string.Format("Платіж: {0} | Сума: {1}грн | Дата оплати: {2}", TemporaryDataSaver.FirstPaymentObject.Name, TemporaryDataSaver.FirstPaymentObject.Sum, TemporaryDataSaver.FirstPaymentObject.Date.ToString("d"));
+                    Payment2.Text = string.Format("Платіж: {0} | Сума: {1}грн | Дата оплати: {2}", TemporaryDataSaver.SecondPaymentObject.Name, TemporaryDataSaver.SecondPaymentObject.Sum, TemporaryDataSaver.SecondPaymentObject.Date.ToString("d"));
+                    Payment3.Text = string.Format("Платіж: {0} | Сума: {1}грн | Дата оплати: {2}", TemporaryDataSaver.ThirdPaymentObject.Name, TemporaryDataSaver.ThirdPaymentObject.Sum, TemporaryDataSaver.ThirdPaymentObject.Date.ToString("d"));
+                    Payment4.Text = string.Format("Платіж: {0} | Сума: {1}грн | Дата оплати: {2}", TemporaryDataSaver.FourthPaymentObject.Name, TemporaryDataSaver.FourthPaymentObject.Sum, TemporaryDataSaver.FourthPaymentObject.Date.ToString("d"));
+                    Payment5.Text = string.Format("Платіж: {0} | Сума: {1}грн | Дата оплати: {2}", TemporaryDataSaver.FifthPaymentObject.Name, TemporaryDataSaver.FifthPaymentObject.Sum, TemporaryDataSaver.FifthPaymentObject.Date.ToString("d"));
+                    Payment6.Text = string.Format("Платіж: {0} | Сума: {1}грн | Дата оплати: {2}", TemporaryDataSaver.SixthPaymentObject.Name, TemporaryDataSaver.SixthPaymentObject.Sum, TemporaryDataSaver.SixthPaymentObject.Date.ToString("d"));
+                    Payment7.Text = string.Format("Платіж: {0} | Сума: {1}грн | Дата оплати: {2}", TemporaryDataSaver.SeventhPaymentObject.Name, TemporaryDataSaver.SeventhPaymentObject.Sum, TemporaryDataSaver.SeventhPaymentObject.Date.ToString("d"));
+                    Payment8.Text = string.Format("Платіж: {0} | Сума: {1}грн | Дата оплати: {2}", TemporaryDataSaver.EighthPaymentObject.Name, TemporaryDataSaver.EighthPaymentObject.Sum, TemporaryDataSaver.EighthPaymentObject.Date.ToString("d"));
                     break;
                 case 9:
                     Payment1.BorderStyle = BorderStyle.FixedSingle;
@@ -678,15 +677,15 @@ namespace BudjetTracker
                     Payment7.BorderStyle = BorderStyle.FixedSingle;
                     Payment8.BorderStyle = BorderStyle.FixedSingle;
                     Payment9.BorderStyle = BorderStyle.FixedSingle;
-                    Payment1.Text = string.Format("Актив: {0} | Сума: {1}грн | Дата оплати: {2}грн", TemporaryDataSaver.FirstPaymentObject.Name, TemporaryDataSaver.FirstPaymentObject.Sum, TemporaryDataSaver.FirstPaymentObject.Date);
-                    Payment2.Text = string.Format("Актив: {0} | Сума: {1}грн | Дата оплати: {2}грн", TemporaryDataSaver.SecondPaymentObject.Name, TemporaryDataSaver.SecondPaymentObject.Sum, TemporaryDataSaver.SecondPaymentObject.Date);
-                    Payment3.Text = string.Format("Актив: {0} | Сума: {1}грн | Дата оплати: {2}грн", TemporaryDataSaver.ThirdPaymentObject.Name, TemporaryDataSaver.ThirdPaymentObject.Sum, TemporaryDataSaver.ThirdPaymentObject.Date);
-                    Payment4.Text = string.Format("Актив: {0} | Сума: {1}грн | Дата оплати: {2}грн", TemporaryDataSaver.FourthPaymentObject.Name, TemporaryDataSaver.FourthPaymentObject.Sum, TemporaryDataSaver.FourthPaymentObject.Date);
-                    Payment5.Text = string.Format("Актив: {0} | Сума: {1}грн | Дата оплати: {2}грн", TemporaryDataSaver.FifthPaymentObject.Name, TemporaryDataSaver.FifthPaymentObject.Sum, TemporaryDataSaver.FifthPaymentObject.Date);
-                    Payment6.Text = string.Format("Актив: {0} | Сума: {1}грн | Дата оплати: {2}грн", TemporaryDataSaver.SixthPaymentObject.Name, TemporaryDataSaver.SixthPaymentObject.Sum, TemporaryDataSaver.SixthPaymentObject.Date);
-                    Payment7.Text = string.Format("Актив: {0} | Сума: {1}грн | Дата оплати: {2}грн", TemporaryDataSaver.SeventhPaymentObject.Name, TemporaryDataSaver.SeventhPaymentObject.Sum, TemporaryDataSaver.SeventhPaymentObject.Date);
-                    Payment8.Text = string.Format("Актив: {0} | Сума: {1}грн | Дата оплати: {2}грн", TemporaryDataSaver.EighthPaymentObject.Name, TemporaryDataSaver.EighthPaymentObject.Sum, TemporaryDataSaver.EighthPaymentObject.Date);
-                    Payment9.Text = string.Format("Актив: {0} | Сума: {1}грн | Дата оплати: {2}грн", TemporaryDataSaver.NinthPaymentObject.Name, TemporaryDataSaver.NinthPaymentObject.Sum, TemporaryDataSaver.NinthPaymentObject.Date);
+                    Payment1.Text = string.Format("Платіж: {0} | Сума: {1}грн | Дата оплати: {2}", TemporaryDataSaver.FirstPaymentObject.Name, TemporaryDataSaver.FirstPaymentObject.Sum, TemporaryDataSaver.FirstPaymentObject.Date.ToString("d"));
+                    Payment2.Text = string.Format("Платіж: {0} | Сума: {1}грн | Дата оплати: {2}", TemporaryDataSaver.SecondPaymentObject.Name, TemporaryDataSaver.SecondPaymentObject.Sum, TemporaryDataSaver.SecondPaymentObject.Date.ToString("d"));
+                    Payment3.Text = string.Format("Платіж: {0} | Сума: {1}грн | Дата оплати: {2}", TemporaryDataSaver.ThirdPaymentObject.Name, TemporaryDataSaver.ThirdPaymentObject.Sum, TemporaryDataSaver.ThirdPaymentObject.Date.ToString("d"));
+                    Payment4.Text = string.Format("Платіж: {0} | Сума: {1}грн | Дата оплати: {2}", TemporaryDataSaver.FourthPaymentObject.Name, TemporaryDataSaver.FourthPaymentObject.Sum, TemporaryDataSaver.FourthPaymentObject.Date.ToString("d"));
+                    Payment5.Text = string.Format("Платіж: {0} | Сума: {1}грн | Дата оплати: {2}", TemporaryDataSaver.FifthPaymentObject.Name, TemporaryDataSaver.FifthPaymentObject.Sum, TemporaryDataSaver.FifthPaymentObject.Date.ToString("d"));
+                    Payment6.Text = string.Format("Платіж: {0} | Сума: {1}грн | Дата оплати: {2}", TemporaryDataSaver.SixthPaymentObject.Name, TemporaryDataSaver.SixthPaymentObject.Sum, TemporaryDataSaver.SixthPaymentObject.Date.ToString("d"));
+                    Payment7.Text = string.Format("Платіж: {0} | Сума: {1}грн | Дата оплати: {2}", TemporaryDataSaver.SeventhPaymentObject.Name, TemporaryDataSaver.SeventhPaymentObject.Sum, TemporaryDataSaver.SeventhPaymentObject.Date.ToString("d"));
+                    Payment8.Text = string.Format("Платіж: {0} | Сума: {1}грн | Дата оплати: {2}", TemporaryDataSaver.EighthPaymentObject.Name, TemporaryDataSaver.EighthPaymentObject.Sum, TemporaryDataSaver.EighthPaymentObject.Date.ToString("d"));
+                    Payment9.Text = string.Format("Платіж: {0} | Сума: {1}грн | Дата оплати: {2}", TemporaryDataSaver.NinthPaymentObject.Name, TemporaryDataSaver.NinthPaymentObject.Sum, TemporaryDataSaver.NinthPaymentObject.Date.ToString("d"));
                     break;
                 case 10:
                     Payment1.BorderStyle = BorderStyle.FixedSingle;
@@ -699,16 +698,16 @@ namespace BudjetTracker
                     Payment8.BorderStyle = BorderStyle.FixedSingle;
                     Payment9.BorderStyle = BorderStyle.FixedSingle;
                     Payment10.BorderStyle = BorderStyle.FixedSingle;
-                    Payment1.Text = string.Format("Актив: {0} | Сума: {1}грн | Дата оплати: {2}грн", TemporaryDataSaver.FirstPaymentObject.Name, TemporaryDataSaver.FirstPaymentObject.Sum, TemporaryDataSaver.FirstPaymentObject.Date);
-                    Payment2.Text = string.Format("Актив: {0} | Сума: {1}грн | Дата оплати: {2}грн", TemporaryDataSaver.SecondPaymentObject.Name, TemporaryDataSaver.SecondPaymentObject.Sum, TemporaryDataSaver.SecondPaymentObject.Date);
-                    Payment3.Text = string.Format("Актив: {0} | Сума: {1}грн | Дата оплати: {2}грн", TemporaryDataSaver.ThirdPaymentObject.Name, TemporaryDataSaver.ThirdPaymentObject.Sum, TemporaryDataSaver.ThirdPaymentObject.Date);
-                    Payment4.Text = string.Format("Актив: {0} | Сума: {1}грн | Дата оплати: {2}грн", TemporaryDataSaver.FourthPaymentObject.Name, TemporaryDataSaver.FourthPaymentObject.Sum, TemporaryDataSaver.FourthPaymentObject.Date);
-                    Payment5.Text = string.Format("Актив: {0} | Сума: {1}грн | Дата оплати: {2}грн", TemporaryDataSaver.FifthPaymentObject.Name, TemporaryDataSaver.FifthPaymentObject.Sum, TemporaryDataSaver.FifthPaymentObject.Date);
-                    Payment6.Text = string.Format("Актив: {0} | Сума: {1}грн | Дата оплати: {2}грн", TemporaryDataSaver.SixthPaymentObject.Name, TemporaryDataSaver.SixthPaymentObject.Sum, TemporaryDataSaver.SixthPaymentObject.Date);
-                    Payment7.Text = string.Format("Актив: {0} | Сума: {1}грн | Дата оплати: {2}грн", TemporaryDataSaver.SeventhPaymentObject.Name, TemporaryDataSaver.SeventhPaymentObject.Sum, TemporaryDataSaver.SeventhPaymentObject.Date);
-                    Payment8.Text = string.Format("Актив: {0} | Сума: {1}грн | Дата оплати: {2}грн", TemporaryDataSaver.EighthPaymentObject.Name, TemporaryDataSaver.EighthPaymentObject.Sum, TemporaryDataSaver.EighthPaymentObject.Date);
-                    Payment9.Text = string.Format("Актив: {0} | Сума: {1}грн | Дата оплати: {2}грн", TemporaryDataSaver.NinthPaymentObject.Name, TemporaryDataSaver.NinthPaymentObject.Sum, TemporaryDataSaver.NinthPaymentObject.Date);
-                    Payment10.Text = string.Format("Актив: {0} | Сума: {1}грн | Дата оплати: {2}грн", TemporaryDataSaver.TenthPaymentObject.Name, TemporaryDataSaver.TenthPaymentObject.Sum, TemporaryDataSaver.TenthPaymentObject.Date);
+                    Payment1.Text = string.Format("Платіж: {0} | Сума: {1}грн | Дата оплати: {2}", TemporaryDataSaver.FirstPaymentObject.Name, TemporaryDataSaver.FirstPaymentObject.Sum, TemporaryDataSaver.FirstPaymentObject.Date.ToString("d"));
+                    Payment2.Text = string.Format("Платіж: {0} | Сума: {1}грн | Дата оплати: {2}", TemporaryDataSaver.SecondPaymentObject.Name, TemporaryDataSaver.SecondPaymentObject.Sum, TemporaryDataSaver.SecondPaymentObject.Date.ToString("d"));
+                    Payment3.Text = string.Format("Платіж: {0} | Сума: {1}грн | Дата оплати: {2}", TemporaryDataSaver.ThirdPaymentObject.Name, TemporaryDataSaver.ThirdPaymentObject.Sum, TemporaryDataSaver.ThirdPaymentObject.Date.ToString("d"));
+                    Payment4.Text = string.Format("Платіж: {0} | Сума: {1}грн | Дата оплати: {2}", TemporaryDataSaver.FourthPaymentObject.Name, TemporaryDataSaver.FourthPaymentObject.Sum, TemporaryDataSaver.FourthPaymentObject.Date.ToString("d"));
+                    Payment5.Text = string.Format("Платіж: {0} | Сума: {1}грн | Дата оплати: {2}", TemporaryDataSaver.FifthPaymentObject.Name, TemporaryDataSaver.FifthPaymentObject.Sum, TemporaryDataSaver.FifthPaymentObject.Date.ToString("d"));
+                    Payment6.Text = string.Format("Платіж: {0} | Сума: {1}грн | Дата оплати: {2}", TemporaryDataSaver.SixthPaymentObject.Name, TemporaryDataSaver.SixthPaymentObject.Sum, TemporaryDataSaver.SixthPaymentObject.Date.ToString("d"));
+                    Payment7.Text = string.Format("Платіж: {0} | Сума: {1}грн | Дата оплати: {2}", TemporaryDataSaver.SeventhPaymentObject.Name, TemporaryDataSaver.SeventhPaymentObject.Sum, TemporaryDataSaver.SeventhPaymentObject.Date.ToString("d"));
+                    Payment8.Text = string.Format("Платіж: {0} | Сума: {1}грн | Дата оплати: {2}", TemporaryDataSaver.EighthPaymentObject.Name, TemporaryDataSaver.EighthPaymentObject.Sum, TemporaryDataSaver.EighthPaymentObject.Date.ToString("d"));
+                    Payment9.Text = string.Format("Платіж: {0} | Сума: {1}грн | Дата оплати: {2}", TemporaryDataSaver.NinthPaymentObject.Name, TemporaryDataSaver.NinthPaymentObject.Sum, TemporaryDataSaver.NinthPaymentObject.Date.ToString("d"));
+                    Payment10.Text = string.Format("Платіж: {0} | Сума: {1}грн | Дата оплати: {2}", TemporaryDataSaver.TenthPaymentObject.Name, TemporaryDataSaver.TenthPaymentObject.Sum, TemporaryDataSaver.TenthPaymentObject.Date.ToString("d"));
                     break;
             }
         }

@@ -86,5 +86,29 @@ namespace BudjetTracker
 
         public static byte PaymentAccessNumber { get; set; }
         public static bool PaymentDeleted { get; set; }
+
+        private static readonly string[] SlotNames =
+            { "First", "Second", "Third", "Fourth", "Fifth", "Sixth", "Seventh", "Eighth", "Ninth", "Tenth" };
+
+        /// <summary>
+        /// The object in slot number (1 to 10) of a kind: "Active", "Credit" or "Payment".
+        /// </summary>
+        public static T GetSlot<T>(string kind, int number)
+        {
+            return (T)typeof(TemporaryDataSaver).GetProperty(SlotNames[number - 1] + kind + "Object").GetValue(null);
+        }
+
+        /// <summary>
+        /// Takes the object out of slot number, moves each later slot's object up one place and
+        /// empties the last slot, as AfterDeleteLayoutChanging does with the label texts.
+        /// </summary>
+        public static void DeleteSlot(string kind, int number)
+        {
+            for (int i = number; i <= SlotNames.Length; i++)
+            {
+                object next = i < SlotNames.Length ? GetSlot<object>(kind, i + 1) : null;
+                typeof(TemporaryDataSaver).GetProperty(SlotNames[i - 1] + kind + "Object").SetValue(null, next);
+            }
+        }
     }
 }

@@ -1,0 +1,19 @@
+using System;
+using System.Windows.Forms;
+
+namespace BudjetTracker
+{
+    internal static class Program
+    {
+        /// <summary>
+        /// The main entry point: runs the main window until it is closed.
+        /// </summary>
+        [STAThread]
+        private static void Main()
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            Application.Run(new MainForm());
+        }
+    }
+}
