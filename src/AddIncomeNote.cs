@@ -48,8 +48,8 @@ namespace BudjetTracker
         {
             try
             {
-                // Parsing comes first, so empty, negative, non-numeric or over-range input throws
-                // before any Account value changes.
+                // Parsing and the checked cast to the balance come first, so empty, negative,
+                // non-numeric or over-range input throws before any Account value changes.
                 uint sum = uint.Parse(SumInput.Text); //defining "sum" variable that stores the value from "SumInput" textbox
                 string category = SpendingCategory.Text; //defining "category" variable that stores the value from "SpendingCategory" ComboBox
                 string comment = NoteComment.Text; //defining "comment" variable that stores the value from "NoteComment" RichTextBox
@@ -61,7 +61,7 @@ namespace BudjetTracker
                 if (category == "Дохід від оренди")
                 {
                     //counting taxes
-                    taxesOnCategory = Math.Round(taxesOnCategory = sum * 18 / 100, MidpointRounding.ToEven);
+                    taxesOnCategory = Math.Round(taxesOnCategory = sum * 18.0 / 100, MidpointRounding.ToEven);
                 }
                 else if (category == "Інвестиції")
                 {
@@ -71,7 +71,7 @@ namespace BudjetTracker
                 }
 
                 //adding money balance (increasing balance)
-                Account.Balance = Account.Balance + (int)sum;
+                Account.Balance = Account.Balance + checked((int)sum);
 
                 //adding income sum and calculating cash flow
                 Account.Income += sum;
@@ -102,7 +102,7 @@ namespace BudjetTracker
                 recordString = recordString.Insert(0, String.Format("{0} | {1} | {2} | {3}\n", sum, category, comment, DateTime.Now));
                 
                 Account.LastNotes = recordString; //changing last records
-                Account.AllNotes = recordString; //saving record to all notes
+                Account.AllNotes = recordString.Substring(0, recordString.IndexOf('\n') + 1) + Account.AllNotes; //saving record to all notes
 
                 //incrementing NotesCount variable
                 Account.NotesCount++;

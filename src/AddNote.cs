@@ -44,10 +44,10 @@ namespace BudjetTracker
             // untouched.
             try
             {
-                // uint.Parse rejects signs, fractions and empty text by throwing, and the catch
-                // below handles it. The amount is stored negated, so "150" gives -150. Zero
-                // passes.
-                int sum = -(int)uint.Parse(SumInput.Text);
+                // uint.Parse rejects signs, fractions and empty text by throwing, and the checked
+                // cast rejects sums above int.MaxValue; the catch below handles both. The amount
+                // is stored negated, so "150" gives -150. Zero passes.
+                int sum = -checked((int)uint.Parse(SumInput.Text));
                 string category = SpendingCategory.Text;
                 string comment = NoteComment.Text;
                 string lastNotes = Account.LastNotes;
@@ -81,7 +81,8 @@ namespace BudjetTracker
                 // The newest entry goes first, one entry per line, ending with a newline.
                 lastNotes = lastNotes.Insert(0, $"{sum} | {category} | {comment} | {DateTime.Now}\n");
                 Account.LastNotes = lastNotes;
-                Account.AllNotes = lastNotes;
+                // All notes keep every entry: the newest line is prepended, none is dropped.
+                Account.AllNotes = lastNotes.Substring(0, lastNotes.IndexOf('\n') + 1) + Account.AllNotes;
                 ++Account.NotesCount;
 
                 // Cases must match the strings added in AddNote_Load exactly. An empty selection

@@ -9,7 +9,7 @@ namespace BudjetTracker
         public uint Percent { get; set; }
         public DateTime Date { get; set; }
         public uint MonthlyPayment { get; set; }
-        public uint SumLeft { get; set; }
+        public double SumLeft { get; set; }
 
         public Credit(string name, double sum, uint percent, DateTime date, uint monthlyPayment)
         {
@@ -18,9 +18,7 @@ namespace BudjetTracker
             Percent = percent;
             Date = date;
             MonthlyPayment = monthlyPayment;
-            // The cast drops the fraction, so 1500.75 starts SumLeft at 1500. A negative or huge
-            // sum gives no meaningful uint.
-            SumLeft = (uint)sum;
+            SumLeft = sum;
         }
     }
 }

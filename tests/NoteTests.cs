@@ -113,6 +113,11 @@ namespace BudjetTracker.Tests
                 int sum = 25 - i;
                 Assert.StartsWith((sum > 20 && sum % 2 == 0 ? "" : "-") + sum + " | ", lines[i]);
             }
+
+            string[] allNotes = Account.AllNotes.TrimEnd('\n').Split('\n');
+            Assert.Equal(25, allNotes.Length);
+            Assert.Equal(lines, allNotes.Take(20));
+            Assert.StartsWith("-1 | ", allNotes[24]);
         }
 
         [Fact]
