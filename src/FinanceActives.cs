@@ -30,15 +30,15 @@ namespace BudjetTracker
             // the dialog has closed, and only when it was confirmed.
             if (addNewActive.ShowDialog() != DialogResult.OK) { return; }
 
-            string playerName = TemporaryDataSaver.ActiveName;
-            uint playerPercent = TemporaryDataSaver.ActivePercent;
-            double playerSum = TemporaryDataSaver.ActiveSum;
+            string activeName = TemporaryDataSaver.ActiveName;
+            uint activePercent = TemporaryDataSaver.ActivePercent;
+            double activeSum = TemporaryDataSaver.ActiveSum;
             // The date is not part of the label text. It is kept only inside the Active object.
-            DateTime playerDate = TemporaryDataSaver.ActiveDate;
+            DateTime activeDate = TemporaryDataSaver.ActiveDate;
             // This income value is used only for the label text. The Active object is built from
             // name, sum, percent and date, so later refreshes show the object's own PossibleIncome
             // instead.
-            double playerPossibleIncome = TemporaryDataSaver.ActivePossibleIncome;
+            double activePossibleIncome = TemporaryDataSaver.ActivePossibleIncome;
 
             // Case k fills label k+1 and the matching object field. Label, object field and
             // counter step have to stay together, because the click handler for each label reads
@@ -52,90 +52,90 @@ namespace BudjetTracker
                     // 10000.5 shows as "10000,5" under a Ukrainian culture. The same layout is
                     // repeated in every click handler and in StartingLoad, so a change here has to
                     // be copied there.
-                    Active1.Text = $"Актив: {playerName} | Відсоток річних: {playerPercent}% | " +
-                        $"Сума: {playerSum}грн | Ймовірний прибуток: {playerPossibleIncome}грн";
+                    Active1.Text = $"Актив: {activeName} | Відсоток річних: {activePercent}% | " +
+                        $"Сума: {activeSum}грн | Ймовірний прибуток: {activePossibleIncome}грн";
                     // The border marks the label as occupied. BorderStyleCorrector removes it
                     // again from labels past the counter.
                     Active1.BorderStyle = BorderStyle.FixedSingle;
                     // Incrementing after the slot has been chosen keeps the counter equal to the
                     // number of filled labels.
                     Account.ActivesCounter++;
-                    Active firstPlayerActive = new Active(playerName, playerSum, playerPercent, playerDate);    //  Creation of Object.
+                    Active firstActive = new Active(activeName, activeSum, activePercent, activeDate);    //  Creation of Object.
                     // FirstActiveObject must belong to Active1, because Active1_Click and
                     // StartingLoad rebuild this label from it.
-                    TemporaryDataSaver.FirstActiveObject = firstPlayerActive;   //  We're creating it to use in another forms.
+                    TemporaryDataSaver.FirstActiveObject = firstActive;   //  We're creating it to use in another forms.
                     break;
                 case 1:
-                    Active2.Text = $"Актив: {playerName} | Відсоток річних: {playerPercent}% | " +
-                        $"Сума: {playerSum}грн | Ймовірний прибуток: {playerPossibleIncome}грн";
+                    Active2.Text = $"Актив: {activeName} | Відсоток річних: {activePercent}% | " +
+                        $"Сума: {activeSum}грн | Ймовірний прибуток: {activePossibleIncome}грн";
                     Active2.BorderStyle = BorderStyle.FixedSingle;
                     Account.ActivesCounter++;
-                    Active secondPlayerActive = new Active(playerName, playerSum, playerPercent, playerDate);
-                    TemporaryDataSaver.SecondActiveObject = secondPlayerActive;
+                    Active secondActive = new Active(activeName, activeSum, activePercent, activeDate);
+                    TemporaryDataSaver.SecondActiveObject = secondActive;
                     break;
                 case 2:
-                    Active3.Text = $"Актив: {playerName} | Відсоток річних: {playerPercent}% | " +
-                        $"Сума: {playerSum}грн | Ймовірний прибуток: {playerPossibleIncome}грн";
+                    Active3.Text = $"Актив: {activeName} | Відсоток річних: {activePercent}% | " +
+                        $"Сума: {activeSum}грн | Ймовірний прибуток: {activePossibleIncome}грн";
                     Active3.BorderStyle = BorderStyle.FixedSingle;
                     Account.ActivesCounter++;
-                    Active thirdPlayerActive = new Active(playerName, playerSum, playerPercent, playerDate);
-                    TemporaryDataSaver.ThirdActiveObject = thirdPlayerActive;
+                    Active thirdActive = new Active(activeName, activeSum, activePercent, activeDate);
+                    TemporaryDataSaver.ThirdActiveObject = thirdActive;
                     break;
                 case 3:
-                    Active4.Text = $"Актив: {playerName} | Відсоток річних: {playerPercent}% | " +
-                        $"Сума: {playerSum}грн | Ймовірний прибуток: {playerPossibleIncome}грн";
+                    Active4.Text = $"Актив: {activeName} | Відсоток річних: {activePercent}% | " +
+                        $"Сума: {activeSum}грн | Ймовірний прибуток: {activePossibleIncome}грн";
                     Active4.BorderStyle = BorderStyle.FixedSingle;
                     Account.ActivesCounter++;
-                    Active fourthPlayerActive = new Active(playerName, playerSum, playerPercent, playerDate);
-                    TemporaryDataSaver.FourthActiveObject = fourthPlayerActive;
+                    Active fourthActive = new Active(activeName, activeSum, activePercent, activeDate);
+                    TemporaryDataSaver.FourthActiveObject = fourthActive;
                     break;
                 case 4:
-                    Active5.Text = $"Актив: {playerName} | Відсоток річних: {playerPercent}% | " +
-                        $"Сума: {playerSum}грн | Ймовірний прибуток: {playerPossibleIncome}грн";
+                    Active5.Text = $"Актив: {activeName} | Відсоток річних: {activePercent}% | " +
+                        $"Сума: {activeSum}грн | Ймовірний прибуток: {activePossibleIncome}грн";
                     Active5.BorderStyle = BorderStyle.FixedSingle;
                     Account.ActivesCounter++;
-                    Active fifthPlayerActive = new Active(playerName, playerSum, playerPercent, playerDate);
-                    TemporaryDataSaver.FifthActiveObject = fifthPlayerActive;
+                    Active fifthActive = new Active(activeName, activeSum, activePercent, activeDate);
+                    TemporaryDataSaver.FifthActiveObject = fifthActive;
                     break;
                 case 5:
-                    Active6.Text = $"Актив: {playerName} | Відсоток річних: {playerPercent}% | " +
-                        $"Сума: {playerSum}грн | Ймовірний прибуток: {playerPossibleIncome}грн";
+                    Active6.Text = $"Актив: {activeName} | Відсоток річних: {activePercent}% | " +
+                        $"Сума: {activeSum}грн | Ймовірний прибуток: {activePossibleIncome}грн";
                     Active6.BorderStyle = BorderStyle.FixedSingle;
                     Account.ActivesCounter++;
-                    Active sixthPlayerActive = new Active(playerName, playerSum, playerPercent, playerDate);
-                    TemporaryDataSaver.SixthActiveObject = sixthPlayerActive;
+                    Active sixthActive = new Active(activeName, activeSum, activePercent, activeDate);
+                    TemporaryDataSaver.SixthActiveObject = sixthActive;
                     break;
                 case 6:
-                    Active7.Text = $"Актив: {playerName} | Відсоток річних: {playerPercent}% | " +
-                        $"Сума: {playerSum}грн | Ймовірний прибуток: {playerPossibleIncome}грн";
+                    Active7.Text = $"Актив: {activeName} | Відсоток річних: {activePercent}% | " +
+                        $"Сума: {activeSum}грн | Ймовірний прибуток: {activePossibleIncome}грн";
                     Active7.BorderStyle = BorderStyle.FixedSingle;
                     Account.ActivesCounter++;
-                    Active seventhPlayerActive = new Active(playerName, playerSum, playerPercent, playerDate);
-                    TemporaryDataSaver.SeventhActiveObject = seventhPlayerActive;
+                    Active seventhActive = new Active(activeName, activeSum, activePercent, activeDate);
+                    TemporaryDataSaver.SeventhActiveObject = seventhActive;
                     break;
                 case 7:
-                    Active8.Text = $"Актив: {playerName} | Відсоток річних: {playerPercent}% | " +
-                        $"Сума: {playerSum}грн | Ймовірний прибуток: {playerPossibleIncome}грн";
+                    Active8.Text = $"Актив: {activeName} | Відсоток річних: {activePercent}% | " +
+                        $"Сума: {activeSum}грн | Ймовірний прибуток: {activePossibleIncome}грн";
                     Active8.BorderStyle = BorderStyle.FixedSingle;
                     Account.ActivesCounter++;
-                    Active eightPlayerActive = new Active(playerName, playerSum, playerPercent, playerDate);
-                    TemporaryDataSaver.EighthActiveObject = eightPlayerActive;
+                    Active eighthActive = new Active(activeName, activeSum, activePercent, activeDate);
+                    TemporaryDataSaver.EighthActiveObject = eighthActive;
                     break;
                 case 8:
-                    Active9.Text = $"Актив: {playerName} | Відсоток річних: {playerPercent}% | " +
-                        $"Сума: {playerSum}грн | Ймовірний прибуток: {playerPossibleIncome}грн";
+                    Active9.Text = $"Актив: {activeName} | Відсоток річних: {activePercent}% | " +
+                        $"Сума: {activeSum}грн | Ймовірний прибуток: {activePossibleIncome}грн";
                     Active9.BorderStyle = BorderStyle.FixedSingle;
                     Account.ActivesCounter++;
-                    Active ninthPlayerActive = new Active(playerName, playerSum, playerPercent, playerDate);
-                    TemporaryDataSaver.NinthActiveObject = ninthPlayerActive;
+                    Active ninthActive = new Active(activeName, activeSum, activePercent, activeDate);
+                    TemporaryDataSaver.NinthActiveObject = ninthActive;
                     break;
                 case 9:
-                    Active10.Text = $"Актив: {playerName} | Відсоток річних: {playerPercent}% | " +
-                        $"Сума: {playerSum}грн | Ймовірний прибуток: {playerPossibleIncome}грн";
+                    Active10.Text = $"Актив: {activeName} | Відсоток річних: {activePercent}% | " +
+                        $"Сума: {activeSum}грн | Ймовірний прибуток: {activePossibleIncome}грн";
                     Active10.BorderStyle = BorderStyle.FixedSingle;
                     Account.ActivesCounter++;
-                    Active tenthPlayerActive = new Active(playerName, playerSum, playerPercent, playerDate);
-                    TemporaryDataSaver.TenthActiveObject = tenthPlayerActive;
+                    Active tenthActive = new Active(activeName, activeSum, activePercent, activeDate);
+                    TemporaryDataSaver.TenthActiveObject = tenthActive;
                     // Ten is the limit. With the counter at 10 no case would match, so disabling
                     // the button stops the dialog from opening at all. FinanceActives_Load and
                     // AfterDeleteLayoutChanging turn it back on once there is room.
