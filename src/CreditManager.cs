@@ -118,8 +118,8 @@ namespace BudjetTracker
                                                 nameSaver, percentSaver, sumSaver, monthlyPaymentSaver);
                     Credit8.BorderStyle = BorderStyle.FixedSingle;
                     Account.CreditsCounter++;
-                    Credit EightthCredit = new Credit(nameSaver, sumSaver, percentSaver, dateSaver, monthlyPaymentSaver);
-                    TemporaryDataSaver.EighthCreditObject = EightthCredit;
+                    Credit EighthCredit = new Credit(nameSaver, sumSaver, percentSaver, dateSaver, monthlyPaymentSaver);
+                    TemporaryDataSaver.EighthCreditObject = EighthCredit;
                     break;
                 case 8:
                     Credit9.Text = String.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Місячний платіж: {3}грн",
