@@ -61,7 +61,7 @@ namespace BudjetTracker
                 if (category == "Дохід від оренди")
                 {
                     //counting taxes
-                    taxesOnCategory = Math.Round(taxesOnCategory = sum * 18.0 / 100, MidpointRounding.ToEven);
+                    taxesOnCategory = Math.Round(sum * 18.0 / 100, MidpointRounding.ToEven);
                 }
                 else if (category == "Інвестиції")
                 {
