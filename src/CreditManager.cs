@@ -194,7 +194,6 @@ namespace BudjetTracker
                 string nameSaver = TemporaryDataSaver.FirstCreditObject.Name;
                 uint percentSaver = TemporaryDataSaver.FirstCreditObject.Percent;
                 double sumSaver = TemporaryDataSaver.FirstCreditObject.Sum;
-                DateTime dateSaver = TemporaryDataSaver.FirstCreditObject.Date;
                 double sumLeftSaver = TemporaryDataSaver.FirstCreditObject.SumLeft;
 
                 // From here on the label shows the remaining sum instead of the monthly payment,
@@ -238,7 +237,6 @@ namespace BudjetTracker
                 string nameSaver = TemporaryDataSaver.SecondCreditObject.Name;
                 uint percentSaver = TemporaryDataSaver.SecondCreditObject.Percent;
                 double sumSaver = TemporaryDataSaver.SecondCreditObject.Sum;
-                DateTime dateSaver = TemporaryDataSaver.SecondCreditObject.Date;
                 double sumLeftSaver = TemporaryDataSaver.SecondCreditObject.SumLeft;
 
                 Credit2.Text = string.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилось: {3}грн",
@@ -278,7 +276,6 @@ namespace BudjetTracker
                 string nameSaver = TemporaryDataSaver.ThirdCreditObject.Name;
                 uint percentSaver = TemporaryDataSaver.ThirdCreditObject.Percent;
                 double sumSaver = TemporaryDataSaver.ThirdCreditObject.Sum;
-                DateTime dateSaver = TemporaryDataSaver.ThirdCreditObject.Date;
                 double sumLeftSaver = TemporaryDataSaver.ThirdCreditObject.SumLeft;
 
                 Credit3.Text = string.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилось: {3}грн",
@@ -318,7 +315,6 @@ namespace BudjetTracker
                 string nameSaver = TemporaryDataSaver.FourthCreditObject.Name;
                 uint percentSaver = TemporaryDataSaver.FourthCreditObject.Percent;
                 double sumSaver = TemporaryDataSaver.FourthCreditObject.Sum;
-                DateTime dateSaver = TemporaryDataSaver.FourthCreditObject.Date;
                 double sumLeftSaver = TemporaryDataSaver.FourthCreditObject.SumLeft;
 
                 Credit4.Text = string.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилось: {3}грн",
@@ -358,7 +354,6 @@ namespace BudjetTracker
                 string nameSaver = TemporaryDataSaver.FifthCreditObject.Name;
                 uint percentSaver = TemporaryDataSaver.FifthCreditObject.Percent;
                 double sumSaver = TemporaryDataSaver.FifthCreditObject.Sum;
-                DateTime dateSaver = TemporaryDataSaver.FifthCreditObject.Date;
                 double sumLeftSaver = TemporaryDataSaver.FifthCreditObject.SumLeft;
 
                 Credit5.Text = string.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилось: {3}грн",
@@ -398,7 +393,6 @@ namespace BudjetTracker
                 string nameSaver = TemporaryDataSaver.SixthCreditObject.Name;
                 uint percentSaver = TemporaryDataSaver.SixthCreditObject.Percent;
                 double sumSaver = TemporaryDataSaver.SixthCreditObject.Sum;
-                DateTime dateSaver = TemporaryDataSaver.SixthCreditObject.Date;
                 double sumLeftSaver = TemporaryDataSaver.SixthCreditObject.SumLeft;
 
                 Credit6.Text = string.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилось: {3}грн",
@@ -438,7 +432,6 @@ namespace BudjetTracker
                 string nameSaver = TemporaryDataSaver.SeventhCreditObject.Name;
                 uint percentSaver = TemporaryDataSaver.SeventhCreditObject.Percent;
                 double sumSaver = TemporaryDataSaver.SeventhCreditObject.Sum;
-                DateTime dateSaver = TemporaryDataSaver.SeventhCreditObject.Date;
                 double sumLeftSaver = TemporaryDataSaver.SeventhCreditObject.SumLeft;
 
                 Credit7.Text = string.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилось: {3}грн",
@@ -477,7 +470,6 @@ namespace BudjetTracker
                 string nameSaver = TemporaryDataSaver.EighthCreditObject.Name;
                 uint percentSaver = TemporaryDataSaver.EighthCreditObject.Percent;
                 double sumSaver = TemporaryDataSaver.EighthCreditObject.Sum;
-                DateTime dateSaver = TemporaryDataSaver.EighthCreditObject.Date;
                 double sumLeftSaver = TemporaryDataSaver.EighthCreditObject.SumLeft;
 
                 Credit8.Text = string.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилось: {3}грн",
@@ -517,7 +509,6 @@ namespace BudjetTracker
                 string nameSaver = TemporaryDataSaver.NinthCreditObject.Name;
                 uint percentSaver = TemporaryDataSaver.NinthCreditObject.Percent;
                 double sumSaver = TemporaryDataSaver.NinthCreditObject.Sum;
-                DateTime dateSaver = TemporaryDataSaver.NinthCreditObject.Date;
                 double sumLeftSaver = TemporaryDataSaver.NinthCreditObject.SumLeft;
 
                 Credit9.Text = string.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилось: {3}грн",
@@ -558,7 +549,6 @@ namespace BudjetTracker
                 string nameSaver = TemporaryDataSaver.TenthCreditObject.Name;
                 uint percentSaver = TemporaryDataSaver.TenthCreditObject.Percent;
                 double sumSaver = TemporaryDataSaver.TenthCreditObject.Sum;
-                DateTime dateSaver = TemporaryDataSaver.TenthCreditObject.Date;
                 double sumLeftSaver = TemporaryDataSaver.TenthCreditObject.SumLeft;
 
                 Credit10.Text = string.Format("Кредит: {0} | Відсоток річних: {1}% | Сума: {2}грн | Залишилось: {3}грн",

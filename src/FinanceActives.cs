@@ -194,7 +194,6 @@ namespace BudjetTracker
                 string currentActiveName = TemporaryDataSaver.FirstActiveObject.Name;
                 uint currentActivePercent = TemporaryDataSaver.FirstActiveObject.Percent;
                 double currentActiveSum = TemporaryDataSaver.FirstActiveObject.Sum;
-                DateTime currentActiveDate = TemporaryDataSaver.FirstActiveObject.Date;
                 double currentActivePossibleIncome = TemporaryDataSaver.FirstActiveObject.PossibleIncome;
                 // Unlike the add handler, this text takes the income from the object's
                 // PossibleIncome.
@@ -223,7 +222,6 @@ namespace BudjetTracker
                 string currentActiveName = TemporaryDataSaver.SecondActiveObject.Name;
                 uint currentActivePercent = TemporaryDataSaver.SecondActiveObject.Percent;
                 double currentActiveSum = TemporaryDataSaver.SecondActiveObject.Sum;
-                DateTime currentActiveDate = TemporaryDataSaver.SecondActiveObject.Date;
                 double currentActivePossibleIncome = TemporaryDataSaver.SecondActiveObject.PossibleIncome;
                 Active2.Text = $"Актив: {currentActiveName} | Відсоток річних: {currentActivePercent}% | " +
                     $"Сума: {currentActiveSum}грн | Ймовірний прибуток: {currentActivePossibleIncome}грн";
@@ -248,7 +246,6 @@ namespace BudjetTracker
                 string currentActiveName = TemporaryDataSaver.ThirdActiveObject.Name;
                 uint currentActivePercent = TemporaryDataSaver.ThirdActiveObject.Percent;
                 double currentActiveSum = TemporaryDataSaver.ThirdActiveObject.Sum;
-                DateTime currentActiveDate = TemporaryDataSaver.ThirdActiveObject.Date;
                 double currentActivePossibleIncome = TemporaryDataSaver.ThirdActiveObject.PossibleIncome;
                 Active3.Text = $"Актив: {currentActiveName} | Відсоток річних: {currentActivePercent}% | " +
                     $"Сума: {currentActiveSum}грн | Ймовірний прибуток: {currentActivePossibleIncome}грн";
@@ -273,7 +270,6 @@ namespace BudjetTracker
                 string currentActiveName = TemporaryDataSaver.FourthActiveObject.Name;
                 uint currentActivePercent = TemporaryDataSaver.FourthActiveObject.Percent;
                 double currentActiveSum = TemporaryDataSaver.FourthActiveObject.Sum;
-                DateTime currentActiveDate = TemporaryDataSaver.FourthActiveObject.Date;
                 double currentActivePossibleIncome = TemporaryDataSaver.FourthActiveObject.PossibleIncome;
                 Active4.Text = $"Актив: {currentActiveName} | Відсоток річних: {currentActivePercent}% | " +
                     $"Сума: {currentActiveSum}грн | Ймовірний прибуток: {currentActivePossibleIncome}грн";
@@ -297,7 +293,6 @@ namespace BudjetTracker
                 string currentActiveName = TemporaryDataSaver.FifthActiveObject.Name;
                 uint currentActivePercent = TemporaryDataSaver.FifthActiveObject.Percent;
                 double currentActiveSum = TemporaryDataSaver.FifthActiveObject.Sum;
-                DateTime currentActiveDate = TemporaryDataSaver.FifthActiveObject.Date;
                 double currentActivePossibleIncome = TemporaryDataSaver.FifthActiveObject.PossibleIncome;
                 Active5.Text = $"Актив: {currentActiveName} | Відсоток річних: {currentActivePercent}% | " +
                     $"Сума: {currentActiveSum}грн | Ймовірний прибуток: {currentActivePossibleIncome}грн";
@@ -322,7 +317,6 @@ namespace BudjetTracker
                 string currentActiveName = TemporaryDataSaver.SixthActiveObject.Name;
                 uint currentActivePercent = TemporaryDataSaver.SixthActiveObject.Percent;
                 double currentActiveSum = TemporaryDataSaver.SixthActiveObject.Sum;
-                DateTime currentActiveDate = TemporaryDataSaver.SixthActiveObject.Date;
                 double currentActivePossibleIncome = TemporaryDataSaver.SixthActiveObject.PossibleIncome;
                 Active6.Text = $"Актив: {currentActiveName} | Відсоток річних: {currentActivePercent}% | " +
                     $"Сума: {currentActiveSum}грн | Ймовірний прибуток: {currentActivePossibleIncome}грн";
@@ -347,7 +341,6 @@ namespace BudjetTracker
                 string currentActiveName = TemporaryDataSaver.SeventhActiveObject.Name;
                 uint currentActivePercent = TemporaryDataSaver.SeventhActiveObject.Percent;
                 double currentActiveSum = TemporaryDataSaver.SeventhActiveObject.Sum;
-                DateTime currentActiveDate = TemporaryDataSaver.SeventhActiveObject.Date;
                 double currentActivePossibleIncome = TemporaryDataSaver.SeventhActiveObject.PossibleIncome;
                 Active7.Text = $"Актив: {currentActiveName} | Відсоток річних: {currentActivePercent}% | " +
                     $"Сума: {currentActiveSum}грн | Ймовірний прибуток: {currentActivePossibleIncome}грн";
@@ -372,7 +365,6 @@ namespace BudjetTracker
                 string currentActiveName = TemporaryDataSaver.EighthActiveObject.Name;
                 uint currentActivePercent = TemporaryDataSaver.EighthActiveObject.Percent;
                 double currentActiveSum = TemporaryDataSaver.EighthActiveObject.Sum;
-                DateTime currentActiveDate = TemporaryDataSaver.EighthActiveObject.Date;
                 double currentActivePossibleIncome = TemporaryDataSaver.EighthActiveObject.PossibleIncome;
                 Active8.Text = $"Актив: {currentActiveName} | Відсоток річних: {currentActivePercent}% | " +
                     $"Сума: {currentActiveSum}грн | Ймовірний прибуток: {currentActivePossibleIncome}грн";
@@ -397,7 +389,6 @@ namespace BudjetTracker
                 string currentActiveName = TemporaryDataSaver.NinthActiveObject.Name;
                 uint currentActivePercent = TemporaryDataSaver.NinthActiveObject.Percent;
                 double currentActiveSum = TemporaryDataSaver.NinthActiveObject.Sum;
-                DateTime currentActiveDate = TemporaryDataSaver.NinthActiveObject.Date;
                 double currentActivePossibleIncome = TemporaryDataSaver.NinthActiveObject.PossibleIncome;
                 Active9.Text = $"Актив: {currentActiveName} | Відсоток річних: {currentActivePercent}% | " +
                     $"Сума: {currentActiveSum}грн | Ймовірний прибуток: {currentActivePossibleIncome}грн";
@@ -423,7 +414,6 @@ namespace BudjetTracker
                 string currentActiveName = TemporaryDataSaver.TenthActiveObject.Name;
                 uint currentActivePercent = TemporaryDataSaver.TenthActiveObject.Percent;
                 double currentActiveSum = TemporaryDataSaver.TenthActiveObject.Sum;
-                DateTime currentActiveDate = TemporaryDataSaver.TenthActiveObject.Date;
                 double currentActivePossibleIncome = TemporaryDataSaver.TenthActiveObject.PossibleIncome;
                 Active10.Text = $"Актив: {currentActiveName} | Відсоток річних: {currentActivePercent}% | " +
                     $"Сума: {currentActiveSum}грн | Ймовірний прибуток: {currentActivePossibleIncome}грн";
